@@ -128,76 +128,77 @@ namespace WF.CyreTia {
     }
     
     /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://tempuri.org/", ConfigurationName="CyreTia.SoldeTraSoap")]
     public interface SoldeTraSoap {
         
         /// <remarks/>
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetServer", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetServer", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.IAsyncResult BeginGetServer(System.AsyncCallback callback, object asyncState);
         
         /// <remarks/>
         string EndGetServer(System.IAsyncResult result);
         
         /// <remarks/>
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetDefaultFlowRoot", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetDefaultFlowRoot", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.IAsyncResult BeginGetDefaultFlowRoot(System.AsyncCallback callback, object asyncState);
         
         /// <remarks/>
         string EndGetDefaultFlowRoot(System.IAsyncResult result);
         
         /// <remarks/>
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetFlowShareRoot", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetFlowShareRoot", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.IAsyncResult BeginGetFlowShareRoot(System.AsyncCallback callback, object asyncState);
         
         /// <remarks/>
         string EndGetFlowShareRoot(System.IAsyncResult result);
         
         /// <remarks/>
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/DownloadFile", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/DownloadFile", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.IAsyncResult BeginDownloadFile(string srcFilePath, System.AsyncCallback callback, object asyncState);
         
         /// <remarks/>
         string EndDownloadFile(System.IAsyncResult result);
         
         /// <remarks/>
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ImportFlow", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/ImportFlow", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.IAsyncResult BeginImportFlow(string path, System.AsyncCallback callback, object asyncState);
         
         /// <remarks/>
         string EndImportFlow(System.IAsyncResult result);
         
         /// <remarks/>
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetFlowFiles", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetFlowFiles", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.IAsyncResult BeginGetFlowFiles(string serverDirectoryPath, System.AsyncCallback callback, object asyncState);
         
         /// <remarks/>
         FsFileItem[] EndGetFlowFiles(System.IAsyncResult result);
         
         /// <remarks/>
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetFolders", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetFolders", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.IAsyncResult BeginGetFolders(string serverDirectoryPath, System.AsyncCallback callback, object asyncState);
         
         /// <remarks/>
         FsItem[] EndGetFolders(System.IAsyncResult result);
         
         /// <remarks/>
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/SaveFlowBitmap", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/SaveFlowBitmap", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.IAsyncResult BeginSaveFlowBitmap(string fkFlow, string bitmapData, bool append, System.AsyncCallback callback, object asyncState);
         
         /// <remarks/>
         string EndSaveFlowBitmap(System.IAsyncResult result);
         
         /// <remarks/>
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/UploadFlow", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/UploadFlow", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.IAsyncResult BeginUploadFlow(string fkFlow, string serverDirPath, string description, System.AsyncCallback callback, object asyncState);
         
         /// <remarks/>
