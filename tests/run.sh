@@ -4,9 +4,9 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 
-if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null; then
+if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! command -v mariadbd >/dev/null; then
   apt-get update -qq
-  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb >/dev/null
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb mariadb-server >/dev/null
 fi
 
 dotnet restore EnterpriseApps.sln
@@ -14,8 +14,19 @@ dotnet build EnterpriseApps.sln --no-restore -c Release -nologo -v q
 
 work=$(mktemp -d)
 pids=()
-trap 'kill "${pids[@]}" 2>/dev/null || true; rm -rf "$work"' EXIT
+stop() {
+  kill "${pids[@]}" 2>/dev/null || true
+  if [ -n "${started_mariadb:-}" ]; then service mariadb stop >/dev/null; fi
+  rm -rf "$work"
+}
+trap stop EXIT
 wait_port() { for _ in $(seq 1 120); do (echo >"/dev/tcp/127.0.0.1/$1") 2>/dev/null && return 0; sleep 0.5; done; echo "port $1 never opened" >&2; return 1; }
+
+# MariaDB, with the database and user of the form-designer stand-in (stubs/WebServices/appsettings.json).
+started_mariadb=
+if ! mariadb -e 'SELECT 1' >/dev/null 2>&1; then service mariadb start >/dev/null; started_mariadb=1; fi
+mariadb -e "CREATE DATABASE IF NOT EXISTS ccform; CREATE USER IF NOT EXISTS 'suite'@'localhost' IDENTIFIED BY 'suite';
+  GRANT ALL ON ccform.* TO 'suite'@'localhost';"
 
 web_port=${WEBSERVICES_PORT:-18481}
 dotnet stubs/WebServices/bin/Release/net10.0/WebServices.dll "$web_port" "$work/web" >"$work/web.log" 2>&1 &
