@@ -34,6 +34,10 @@ pids+=($!)
 wait_port "$web_port"
 export WEBSERVICES_URL="http://127.0.0.1:$web_port" WEBSERVICES_ROOT="$work/web"
 
+# The video codec MyAV checks for, registered in Mono's registry as the stand-in for an installed codec.
+export MONO_REGISTRY_PATH="$work/registry"
+mkdir -p "$MONO_REGISTRY_PATH/LocalMachine/system/currentcontrolset/control/mediaresources/icm/vidc.mp42"
+
 packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')
 status=0
 xvfb-run -a mono "$packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" \

@@ -3,13 +3,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using IMLibrary;
 using IMLibrary.AV.Controls ;
-using IMLibrary.Voice;
 using System.Drawing;
 using IMLibrary.Class;
-using IMLibrary.AV.RTCMP;
-using IMLibrary.Speech;
-using IMLibrary.FileTransfer;
-using DevComponents.DotNetBar;
 
 namespace ElvoBex
 {
@@ -332,9 +327,7 @@ namespace ElvoBex
 
         private void AVConnected(object sender, IMLibrary.Class.NetCommunicationClass netCommuctionClass)
         {
-            // Video is set up at 320x240 only when the connection class is something other than
-            // AV.
-            if (netCommuctionClass != NetCommunicationClass.AV )
+            if (netCommuctionClass == NetCommunicationClass.AV )
             this.avControl1.iniAV(IMLibrary.AV.VideoSizeModel.size_320_240);
         }
     }
@@ -377,6 +370,10 @@ namespace ElvoBex
     {
         private FormSendMsg _fSendMsg;
         private exDepartment _parentDep;
+        /// <summary>
+        /// 状态变化前的状态
+        /// </summary>
+        private LineState tempState = LineState.offline;
 
         /// <summary>
         /// 已经添加当前树控件中
@@ -459,9 +456,8 @@ namespace ElvoBex
                     if (tempState == LineState.offline)
                         parentDep.onLineUserCount = parentDep.onLineUserCount + 1;
                 }
-               
-                tempState = this.State;
             }
+            tempState = this.State;
             FormAccess.updateGroupUserState(this);
         }
 
