@@ -15,6 +15,7 @@ dotnet build EnterpriseApps.sln --no-restore -c Release -nologo -v q
 work=$(mktemp -d)
 pids=()
 stop() {
+  if [ -f "$work/service/lock" ]; then kill "$(cat "$work/service/lock")" 2>/dev/null || true; fi
   kill "${pids[@]}" 2>/dev/null || true
   if [ -n "${started_mariadb:-}" ]; then service mariadb stop >/dev/null; fi
   rm -rf "$work"
@@ -27,12 +28,27 @@ started_mariadb=
 if ! mariadb -e 'SELECT 1' >/dev/null 2>&1; then service mariadb start >/dev/null; started_mariadb=1; fi
 mariadb -e "CREATE DATABASE IF NOT EXISTS ccform; CREATE USER IF NOT EXISTS 'suite'@'localhost' IDENTIFIED BY 'suite';
   GRANT ALL ON ccform.* TO 'suite'@'localhost';"
+# ... and the chat server's database (004_TelreMex/schema.sql) with the rows its tests ask for.
+mariadb -e "CREATE DATABASE IF NOT EXISTS telremex; CREATE USER IF NOT EXISTS 'telremex'@'localhost' IDENTIFIED BY 'telremex';
+  GRANT ALL ON telremex.* TO 'telremex'@'localhost';"
+mariadb telremex <004_TelreMex/schema.sql
+mariadb telremex <tests/telremex-data.sql
 
 web_port=${WEBSERVICES_PORT:-18481}
 dotnet stubs/WebServices/bin/Release/net10.0/WebServices.dll "$web_port" "$work/web" >"$work/web.log" 2>&1 &
 pids+=($!)
 wait_port "$web_port"
 export WEBSERVICES_URL="http://127.0.0.1:$web_port" WEBSERVICES_ROOT="$work/web"
+
+# The SQL Server stand-in and the chat server's service, at the ports of 004_TelreMex/App.config.
+dotnet stubs/SqlServer/bin/Release/net10.0/SqlServer.dll 14330 "Server=localhost;Database=telremex;User ID=telremex;Password=telremex" >"$work/sql.log" 2>&1 &
+pids+=($!)
+wait_port 14330
+mkdir "$work/service"
+service="$PWD/004_TelreMex/bin/Release/net48"
+mono-service -l:"$work/service/lock" -d:"$service" "$service/TelreMex.exe"
+for _ in $(seq 1 60); do grep -qi ":$(printf '%04X' 15000) " /proc/net/udp && break; sleep 0.5; done
+export TELREMEX_PORT=15000
 
 # The video codec MyAV checks for, registered in Mono's registry as the stand-in for an installed codec.
 export MONO_REGISTRY_PATH="$work/registry"

@@ -248,7 +248,7 @@ namespace TelreMex
                 DataAccess.ExecProc("RecordMsgInsert", out ID, 
                     msg.SendID,                                         //消息发送者ID
                     msg.ReceiveID,                                      //消息接收者ID
-                    IMLibrary.Security.DES.Encrypt(TextEncoder.bytesToText(msg.Content)),//消息内容
+                    CryptographyHelper.Encrypt(TextEncoder.bytesToText(msg.Content)),//消息内容
                     TextEncoder.bytesToText(msg.ImageInfo),	            //消息图片信息
                     msg.font.Name,	                                //消息字体名
                     msg.font.Size,		                            //消息字体大小

@@ -87,3 +87,75 @@ namespace IMLibrary.Class
     {
     }
 }
+
+namespace IMLibrary.Class
+{
+    /// <summary>
+    /// A user's organisation versions and the servers the client uses.
+    /// </summary>
+    [Serializable]
+    public class Organization
+    {
+        public string DepVersion { get; set; }
+        public int DepCount { get; set; }
+        public string UserVersion { get; set; }
+        public int UserCount { get; set; }
+        public byte IsSendSMS { get; set; }
+        public byte EditUserData { get; set; }
+        public int ServerFileUDPPort { get; set; }
+        public int ServerFileTCPPort { get; set; }
+        public int ServerAVUDPPort { get; set; }
+        public int ServerAVTCPPort { get; set; }
+        public string HardDiskURI { get; set; }
+        public string HardDiskUserName { get; set; }
+        public string HardDiskPassword { get; set; }
+        public string HardDiskDomain { get; set; }
+        public int OnlineLength { get; set; }
+        public IPAddress LastLoginIP { get; set; }
+        public string LastLoginDate { get; set; }
+    }
+
+    /// <summary>
+    /// A custom group: its name, notice, creator and members.
+    /// </summary>
+    [Serializable]
+    public class GroupInfo
+    {
+        public int GroupID { get; set; }
+        public string GroupName { get; set; }
+        public string Notice { get; set; }
+        public string CreateUserID { get; set; }
+        public byte[] Users { get; set; }
+    }
+
+    /// <summary>
+    /// A message between users.
+    /// </summary>
+    [Serializable]
+    public class Msg
+    {
+        public byte InfoClass { get; set; }
+        public byte TransferInfoClass { get; set; }
+        public int GroupID { get; set; }
+        public string SendID { get; set; }
+        public string ReceiveID { get; set; }
+        public byte[] Content { get; set; }
+        public byte[] ImageInfo { get; set; }
+        public System.Drawing.Font font { get; set; }
+        public System.Drawing.Color Color { get; set; }
+    }
+
+    /// <summary>
+    /// A user's contact data.
+    /// </summary>
+    [Serializable]
+    public class UserData
+    {
+        public string UserID { get; set; }
+        public string UserName { get; set; }
+        public string Job { get; set; }
+        public string Phone { get; set; }
+        public string Moblie { get; set; }
+        public string PHS { get; set; }
+    }
+}
