@@ -88,7 +88,7 @@ namespace SqlServer
         void Send(byte[] payload)
         {
             byte packetId = 1;
-            for (int offset = 0; offset < payload.Length || offset == 0; offset += MaxPacket - 8)
+            for (int offset = 0; ; offset += MaxPacket - 8)
             {
                 int length = Math.Min(MaxPacket - 8, payload.Length - offset);
                 bool last = offset + length >= payload.Length;

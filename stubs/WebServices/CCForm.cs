@@ -192,8 +192,10 @@ namespace WebServices
         // Every result set of the SQL as a table: Table, Table1, ...
         string Tables(string sql)
         {
+            var tables = new DataSet();
             using (var connection = Open())
-                return Xml(ReadDataSet(ds => { new MySqlDataAdapter(sql, connection).Fill(ds); return XmlReadMode.Auto; }));
+                new MySqlDataAdapter(sql, connection).Fill(tables);
+            return Xml(tables);
         }
 
         public int RunSQL(string sql)
