@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Runtime.Serialization.Formatters.Binary;
@@ -35,6 +36,14 @@ public class TelreMexTests
             byte[] answer = udp.Receive(ref service);
             return answer.Length == 0 ? null : formatter.Deserialize(new MemoryStream(answer));
         }
+    }
+
+    // Connections the service holds open to the SQL Server stand-in (port 14330, as in TelreMex.exe.config):
+    // each answer gives its connection back to the pool, so a few at most.
+    static int DatabaseConnections()
+    {
+        return File.ReadAllLines("/proc/net/tcp").Select(line => line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
+            .Count(fields => fields[1].EndsWith(":37FA") && fields[3] == "01");
     }
 
     [Fact]
@@ -83,6 +92,9 @@ public class TelreMexTests
         var missing = (GroupInfo)Ask(new Msg { InfoClass = RequestCodes.GroupInfo, GroupID = 99 });
         Assert.Equal(99, missing.GroupID);
         Assert.Null(missing.GroupName);
+        for (int i = 0; i < 20; i++)
+            Ask(new Msg { InfoClass = RequestCodes.GroupInfo, GroupID = 99 });
+        Assert.InRange(DatabaseConnections(), 1, 5);
     }
 
     [Fact]
@@ -104,6 +116,9 @@ public class TelreMexTests
         var data = (UserData)Ask(RequestCodes.UserBaseData, "zhang");
         Assert.Equal("zhang|Zhang San|Engineer|010-1234|13800000000|555", string.Join("|", data.UserID, data.UserName, data.Job, data.Phone, data.Moblie, data.PHS));
         Assert.Null(Ask(RequestCodes.UserBaseData, "nobody"));
+        for (int i = 0; i < 20; i++)
+            Ask(RequestCodes.UserBaseData, "nobody");
+        Assert.InRange(DatabaseConnections(), 1, 5);
     }
 
     [Fact]

@@ -159,10 +159,10 @@ namespace TelreMex
                 inputByteArray.Length);
             mobjCryptoService.Key = GetLegalKey(mobjCryptoService);
             mobjCryptoService.IV = GetLegalIV(mobjCryptoService);
-            ICryptoTransform ct = mobjCryptoService.CreateDecryptor();
-            CryptoStream cs = new CryptoStream(mStream, ct, CryptoStreamMode.Read);
-            StreamReader reader = new StreamReader(cs);
-            return reader.ReadToEnd();
+            using (ICryptoTransform ct = mobjCryptoService.CreateDecryptor())
+            using (CryptoStream cs = new CryptoStream(mStream, ct, CryptoStreamMode.Read))
+            using (StreamReader reader = new StreamReader(cs))
+                return reader.ReadToEnd();
 
 
         }

@@ -207,7 +207,7 @@ namespace TelreMex
 
             try
             {
-                SqlDataReader rd = DataAccess.GetReaderByProc("CustomGroupGetInfoFromGroupID",GroupID);
+                using (SqlDataReader rd = DataAccess.GetReaderByProc("CustomGroupGetInfoFromGroupID",GroupID))
                 if (rd != null && rd.Read())
                 {
                     groupInfo.GroupID = Convert.ToInt32(rd["GroupID"]);
@@ -368,7 +368,7 @@ namespace TelreMex
         static public UserData getUserBaseData(string userID)
         {
             UserData userData = null;
-            SqlDataReader reader = DataAccess.GetReaderByProc("userGetBaseData", userID);
+            using (SqlDataReader reader = DataAccess.GetReaderByProc("userGetBaseData", userID))
             if (reader != null && reader.Read())
             {
                 userData = new UserData();
