@@ -277,7 +277,8 @@ namespace ElvoBex
             {
                 // The codec counts as installed only if this registry key exists. Any exception,
                 // such as denied access, is treated as not installed.
-                if (Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SYSTEM\\CurrentControlSet\\Control\\MediaResources\\icm\\vidc.MP42") == null)
+                using (Microsoft.Win32.RegistryKey codec = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SYSTEM\\CurrentControlSet\\Control\\MediaResources\\icm\\vidc.MP42"))
+                if (codec == null)
                     return false;
                 return true;
             }
