@@ -33,7 +33,7 @@ namespace TelreMex
         /// <param name="SecretKey">私钥(8位字符串)</param>
         public static string Encrypt(string ToEncrypt, string SecretKey)
         {
-            byte[] key = System.Text.Encoding.UTF8.GetBytes(ToEncrypt);
+            byte[] inputByteArray = System.Text.Encoding.UTF8.GetBytes(ToEncrypt);
 
             DESCryptoServiceProvider des = new DESCryptoServiceProvider();
             des.Key = System.Text.Encoding.ASCII.GetBytes(SecretKey);
@@ -42,7 +42,7 @@ namespace TelreMex
             MemoryStream ms = new MemoryStream();
             CryptoStream cs = new CryptoStream(ms, des.CreateEncryptor(),
                 CryptoStreamMode.Write);
-            cs.Write(key, 0, key.Length);
+            cs.Write(inputByteArray, 0, inputByteArray.Length);
             cs.FlushFinalBlock();
 
             StringBuilder ret = new StringBuilder();
@@ -72,12 +72,11 @@ namespace TelreMex
         public static string Decrypt(string ToDecrypt, string SecretKey)
         {
             DESCryptoServiceProvider des = new DESCryptoServiceProvider();
-            byte[] key = new byte[ToDecrypt.Length / 2];
+            byte[] inputByteArray = new byte[ToDecrypt.Length / 2];
 
             for (int x = 0; x < ToDecrypt.Length / 2; x++)
             {
-                int i = (Convert.ToInt32(ToDecrypt.Substring(x * 2, 2), 16));
-                key[x] = (byte)i;
+                inputByteArray[x] = (byte)Convert.ToInt32(ToDecrypt.Substring(x * 2, 2), 16);
             }
 
             des.Key = System.Text.Encoding.ASCII.GetBytes(SecretKey);
@@ -86,7 +85,7 @@ namespace TelreMex
             MemoryStream ms = new MemoryStream();
             CryptoStream cs = new CryptoStream(ms, des.CreateDecryptor(),
                 CryptoStreamMode.Write);
-            cs.Write(key, 0, key.Length);
+            cs.Write(inputByteArray, 0, inputByteArray.Length);
             cs.FlushFinalBlock();
 
             return Encoding.UTF8.GetString(ms.ToArray());
