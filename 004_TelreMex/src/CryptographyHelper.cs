@@ -113,37 +113,37 @@ namespace TelreMex
         #region 对称加密算法
         private static byte[] GetLegalIV(SymmetricAlgorithm mobjCryptoService)
         {
-            string sR = "<SYMMETRIC_IV>";
+            string ivText = "<SYMMETRIC_IV>";
             mobjCryptoService.GenerateIV();
             int nLegalIVSize = mobjCryptoService.IV.Length;
-            if (sR.Length > nLegalIVSize)
+            if (ivText.Length > nLegalIVSize)
             {
-                sR = sR.Substring(0, nLegalIVSize);
+                ivText = ivText.Substring(0, nLegalIVSize);
             }
-            else if (sR.Length < nLegalIVSize)
+            else if (ivText.Length < nLegalIVSize)
             {
-                sR = sR.PadRight(nLegalIVSize, ' ');
+                ivText = ivText.PadRight(nLegalIVSize, ' ');
             }
 
-            return Encoding.ASCII.GetBytes(sR);
+            return Encoding.ASCII.GetBytes(ivText);
         }
 
         private static string key;
         private static byte[] GetLegalKey(SymmetricAlgorithm mobjCryptoService)
         {
-            string sTemp = key;
+            string keyText = key;
             mobjCryptoService.GenerateKey();
             int KeyLength = mobjCryptoService.Key.Length;
-            if (sTemp.Length > KeyLength)
+            if (keyText.Length > KeyLength)
             {
-                sTemp = sTemp.Substring(0, KeyLength);
+                keyText = keyText.Substring(0, KeyLength);
             }
-            else if (sTemp.Length < KeyLength)
+            else if (keyText.Length < KeyLength)
             {
-                sTemp = sTemp.PadRight(KeyLength, ' ');
+                keyText = keyText.PadRight(KeyLength, ' ');
             }
 
-            return Encoding.ASCII.GetBytes(sTemp);
+            return Encoding.ASCII.GetBytes(keyText);
         }
 
 
